@@ -1,0 +1,6 @@
+public enum EGameState
+{
+	GSB2E,
+	GSB2G,
+	GSL2G
+}
